@@ -1,0 +1,6 @@
+namespace QuareNex.Wrapper
+{
+    interface IGattDeviceService
+    {
+    }
+}
